@@ -85,7 +85,7 @@ record Call(Service Service, string Country, string Login, XElement Body, string
     public object Answer() => Method switch
     {
         "GetCreditChecks" => Text(Ratings(Live(), semafor => semafor > 1)),
-        "GetCreditChecksIcs" => Text(Ratings(Live().Where(s => Value(Body, "listOfICs").Split([',', ';', ' ', '\t', '\r', '\n'],
+        "GetCreditChecksIcs" => Text(Ratings(Live().Where(s => (Value(Body, "listOfICs") ?? "").Split([',', ';', ' ', '\t', '\r', '\n'],
             StringSplitOptions.RemoveEmptyEntries).Contains(s.Ic)), semafor => semafor > 1)),
         "GetCreditCheckIc" => Text(Ratings(Live().Where(s => s.Ic == Value(Body, "ic")), semafor => semafor > 1)),
         "GetCreditCheckBatch" => Text(Batch(Live())),

@@ -51,6 +51,7 @@ public class ClientTests(ServiceFixture service) : IClassFixture<ServiceFixture>
     {
         Assert.Equal("1010;25865366;3\n1002;27082440;2\n1009;26185610;3", Data(client.GetCreditChecks(header)));
         Assert.Equal("1010;25865366;3\n1002;27082440;2", Data(client.GetCreditChecksIcs(header, "25865366, 45274649;27082440")));
+        Assert.Equal("", Data(client.GetCreditChecksIcs(header, null)));
         Assert.Equal("", Data(client.GetCreditCheckIc(header, "45274649")));
         Assert.Equal("1008;45274649;1", Data(client.GetSubjectCreditCheck(header, "45274649")).Value);
     }
